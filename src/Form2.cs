@@ -1,0 +1,10 @@
+namespace eQSLcc_Downloader
+{
+    public partial class Form2
+    {
+        public Form2()
+        {
+            InitializeComponent();
+        }
+    }
+}
