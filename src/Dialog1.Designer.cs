@@ -46,9 +46,9 @@ namespace eQSLcc_Downloader
             // 
             // OK_Button
             // 
-            OK_Button.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+            OK_Button.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             OK_Button.AutoSize = true;
-            OK_Button.AutoSizeMode = ((AutoSizeMode)(AutoSizeMode.GrowAndShrink));
+            OK_Button.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             OK_Button.Location = new System.Drawing.Point(268, 191);
             OK_Button.Name = "OK_Button";
             OK_Button.Size = new System.Drawing.Size(43, 23);
@@ -57,19 +57,19 @@ namespace eQSLcc_Downloader
             // 
             // TextBox1
             // 
-            TextBox1.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            TextBox1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             TextBox1.Location = new System.Drawing.Point(12, 12);
             TextBox1.Multiline = true;
             TextBox1.Name = "TextBox1";
             TextBox1.ReadOnly = true;
-            TextBox1.ScrollBars = ((System.Windows.Forms.ScrollBars)(System.Windows.Forms.ScrollBars.Vertical));
+            TextBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             TextBox1.Size = new System.Drawing.Size(299, 173);
             TextBox1.TabIndex = 1;
             TextBox1.Text = resources.GetString("TextBox1.Text");
             // 
             // Label1
             // 
-            Label1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+            Label1.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             Label1.AutoSize = true;
             Label1.Location = new System.Drawing.Point(9, 196);
             Label1.Name = "Label1";
@@ -81,7 +81,7 @@ namespace eQSLcc_Downloader
             // 
             AcceptButton = OK_Button;
             AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
-            AutoScaleMode = ((AutoScaleMode)(AutoScaleMode.Font));
+            AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(323, 226);
             Controls.Add(Label1);
             Controls.Add(TextBox1);

@@ -49,7 +49,7 @@ namespace eQSLcc_Downloader
             // Form1
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
-            AutoScaleMode = ((AutoScaleMode)(AutoScaleMode.Font));
+            AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(284, 261);
             Controls.Add(Help_Button);
             Name = "Form1";

@@ -37,7 +37,7 @@ namespace eQSLcc_Downloader
             // Form2
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
-            AutoScaleMode = ((AutoScaleMode)(AutoScaleMode.Font));
+            AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(284, 261);
             Name = "Form2";
             Text = "Form2";
