@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using System;
 
 namespace eQSLcc_Downloader
 {
@@ -110,16 +109,15 @@ namespace eQSLcc_Downloader
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = OK_Button_Click;
                 if (_OK_Button != null)
                 {
-                    _OK_Button.Click -= obj;
+                    _OK_Button.Click -= OK_Button_Click;
                 }
 
                 _OK_Button = value;
                 if (_OK_Button != null)
                 {
-                    _OK_Button.Click += obj;
+                    _OK_Button.Click += OK_Button_Click;
                 }
             }
         }

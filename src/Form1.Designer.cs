@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using System;
 
 namespace eQSLcc_Downloader
 {
@@ -69,16 +68,15 @@ namespace eQSLcc_Downloader
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Help_Button_Click;
                 if (_Help_Button != null)
                 {
-                    _Help_Button.Click -= obj;
+                    _Help_Button.Click -= Help_Button_Click;
                 }
 
                 _Help_Button = value;
                 if (_Help_Button != null)
                 {
-                    _Help_Button.Click += obj;
+                    _Help_Button.Click += Help_Button_Click;
                 }
             }
         }
