@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace eQSLcc_Downloader
@@ -26,7 +25,6 @@ namespace eQSLcc_Downloader
             Close();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void Dialog1_Load(object sender, EventArgs e)
         {
             Label1.Text = "v" + My.MyProject.Application.Info.Version.ToString(4) + " " + My.MyProject.Application.Info.Copyright + "," + My.MyProject.Application.Info.CompanyName;
