@@ -1,7 +1,3 @@
-using Microsoft.VisualBasic;
-using System.ComponentModel;
-using System.Diagnostics;
-using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 

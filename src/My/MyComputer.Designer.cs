@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 namespace eQSLcc_Downloader.My
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "10.0.0.0")]

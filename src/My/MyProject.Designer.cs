@@ -1,7 +1,4 @@
 using System;
-using Microsoft.VisualBasic;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.Windows.Forms;
 
 namespace eQSLcc_Downloader.My
