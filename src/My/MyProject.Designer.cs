@@ -135,12 +135,6 @@ namespace eQSLcc_Downloader.My
             [global::System.Diagnostics.DebuggerHiddenAttribute()]
             private static T Create__Instance__<T>(T Instance) where T: Form, new()
             {
-                bool SetProjectError(Exception exception)
-                {
-                    global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception);
-                    return true;
-                }
-
                 if (Instance == null || Instance.IsDisposed)
                 {
                     if (m_FormBeingCreated != null)
@@ -159,7 +153,7 @@ namespace eQSLcc_Downloader.My
                     {
                         return new T();
                     }
-                    catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null)
+                    catch (global::System.Reflection.TargetInvocationException ex) when (ex.InnerException != null)
                     {
                         throw new InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
